@@ -1,0 +1,7 @@
+namespace ApiContracts.Private.Aml;
+
+public class PurposeOfAccountDto
+{
+    public List<string> PurposeList { get; set; }
+    public string Details { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace ApiContracts.Private.Onboarding.Customer
+{
+    public class TempCustomerStatusDto
+    {
+        public bool HasSignedCustomerAgreement { get; set; }
+    }
+}
